@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class ModeSelectionButton : MonoBehaviour {
+
+    public int ModeIndex;
+}
