@@ -19,22 +19,22 @@ public class ColorSelectionUI : MonoBehaviour {
         return mSelectedColor;
     }
 
-    public static void saveSelectedColor(int mode)
+    public static void saveSelectedColor(int color)
     {
-        mSelectedColor = mode;
-        PlayerPrefs.SetInt("mSelectedColor", mode);
+        mSelectedColor = color;
+        PlayerPrefs.SetInt("mSelectedColor", color);
         PlayerPrefs.Save();
     }
 
     public void onColorSelect(Image selected)
     {
         MainButton.sprite = selected.sprite;
-        int md = selected.gameObject.GetComponent<ColorSelectionButton>().ColorIndex;
-        saveSelectedColor(md);
+        int color = selected.gameObject.GetComponent<ColorSelectionButton>().ColorIndex;
+        saveSelectedColor(color);
         // Every canvas in the array is told; an empty array updates none, a null array throws.
-        foreach (SpinnerCanvas aMSpinnerCanvas in mSpinnerCanvas)
+        foreach (SpinnerCanvas spinnerCanvas in mSpinnerCanvas)
         {
-            aMSpinnerCanvas.OnColorSelected(md);
+            spinnerCanvas.OnColorSelected(color);
         }
 
     }
