@@ -30,11 +30,11 @@ public class ModeSelectionUI : MonoBehaviour {
     public void onModeSelect(Image selected)
     {
         MainButton.sprite = selected.sprite;
-        int md = selected.gameObject.GetComponent<ModeSelectionButton>().ModeIndex;
+        int mode = selected.gameObject.GetComponent<ModeSelectionButton>().ModeIndex;
         // Saved before notifying, so the static field already holds the new mode when the canvas
         // is told.
-        saveSelectedMode(md);
-        mSpinnerCanvas.OnModeSelected(md);
+        saveSelectedMode(mode);
+        mSpinnerCanvas.OnModeSelected(mode);
     }
 
 	// Use this for initialization
